@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Domain.Tests
 {
-    // Each job first sets a value the property already holds: were it recorded, the order of
+    // Each test first sets a value the property already holds: were it recorded, the order of
     // CamposAlterados would change.
     public class BusinessObjectsTests
     {
