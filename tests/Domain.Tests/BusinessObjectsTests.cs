@@ -6,8 +6,8 @@ using Xunit;
 
 namespace Domain.Tests
 {
-    // Each test first sets a value the property already holds: were it recorded, the order of
-    // CamposAlterados would change.
+    // The RecordsRealChanges and Atualiza tests first set a value the property already holds: were it
+    // recorded, the order of CamposAlterados would change.
     public class BusinessObjectsTests
     {
         [Fact]
